@@ -74,7 +74,7 @@ namespace Microsoft.SDK.Samples.VistaBridge.Library
             };
             if (ShowElevationIcon)
             {
-                link.Image = TaskDialog.IconOf(TaskDialogStandardIcon.Shield).ToBitmap();
+                link.Image = SystemIcons.Shield.ToBitmap();
                 link.TextImageRelation = TextImageRelation.ImageBeforeText;
             }
             return link;
@@ -212,7 +212,7 @@ namespace Microsoft.SDK.Samples.VistaBridge.Library
             }
         }
 
-        internal static Icon IconOf(TaskDialogStandardIcon icon)
+        private static Icon IconOf(TaskDialogStandardIcon icon)
         {
             return icon == TaskDialogStandardIcon.Shield ? SystemIcons.Shield : SystemIcons.Information;
         }
