@@ -30,7 +30,7 @@ namespace Tests
         [Fact]
         public void SimpleTaskDialogShowsItsText()
         {
-            ClickAndRead("btnClassicTaskDialog", dialog =>
+            ClickAndRead("btnSimpleTaskDialog", dialog =>
                 Assert.Equal("This is a Simple Task Dialog", Find(dialog, "content").Text));
         }
 

@@ -10,7 +10,7 @@ namespace GUIVistaDialogs
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GUIVistaDialog));
-            this.btnClassicTaskDialog = new System.Windows.Forms.Button();
+            this.btnSimpleTaskDialog = new System.Windows.Forms.Button();
             this.btnExpandedTaskDialog = new System.Windows.Forms.Button();
             this.btnInfoTaskDialog = new System.Windows.Forms.Button();
             this.btnCtrlTaskDialog = new System.Windows.Forms.Button();
@@ -20,15 +20,15 @@ namespace GUIVistaDialogs
             this.btnVistaSave = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // btnClassicTaskDialog
+            // btnSimpleTaskDialog
             // 
-            this.btnClassicTaskDialog.Location = new System.Drawing.Point(18, 22);
-            this.btnClassicTaskDialog.Name = "btnClassicTaskDialog";
-            this.btnClassicTaskDialog.Size = new System.Drawing.Size(402, 33);
-            this.btnClassicTaskDialog.TabIndex = 0;
-            this.btnClassicTaskDialog.Text = "Simple Task Dialog";
-            this.btnClassicTaskDialog.UseVisualStyleBackColor = true;
-            this.btnClassicTaskDialog.Click += new System.EventHandler(this.btnClassicTaskDialog_Click);
+            this.btnSimpleTaskDialog.Location = new System.Drawing.Point(18, 22);
+            this.btnSimpleTaskDialog.Name = "btnSimpleTaskDialog";
+            this.btnSimpleTaskDialog.Size = new System.Drawing.Size(402, 33);
+            this.btnSimpleTaskDialog.TabIndex = 0;
+            this.btnSimpleTaskDialog.Text = "Simple Task Dialog";
+            this.btnSimpleTaskDialog.UseVisualStyleBackColor = true;
+            this.btnSimpleTaskDialog.Click += new System.EventHandler(this.btnSimpleTaskDialog_Click);
             // 
             // btnExpandedTaskDialog
             // 
@@ -112,7 +112,7 @@ namespace GUIVistaDialogs
             this.Controls.Add(this.btnCtrlTaskDialog);
             this.Controls.Add(this.btnInfoTaskDialog);
             this.Controls.Add(this.btnExpandedTaskDialog);
-            this.Controls.Add(this.btnClassicTaskDialog);
+            this.Controls.Add(this.btnSimpleTaskDialog);
             this.Font = new System.Drawing.Font("Times New Roman", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -134,7 +134,7 @@ namespace GUIVistaDialogs
         /// <summary>
         /// Button to display a Simple TaskDialog
         /// </summary>
-        private System.Windows.Forms.Button btnClassicTaskDialog;
+        private System.Windows.Forms.Button btnSimpleTaskDialog;
         /// <summary>
         /// Button to display the Expanded TaskDialog
         /// </summary>

@@ -45,7 +45,7 @@ namespace GUIVistaDialogs
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnClassicTaskDialog_Click(object sender, EventArgs e)
+        private void btnSimpleTaskDialog_Click(object sender, EventArgs e)
         {
             // Static shortcut that shows only the given content text. The returned result is not
             // read, so which button closes it has no effect.
