@@ -110,22 +110,22 @@ namespace GUIVistaDialogs
         {
             // Same pattern as the expanded dialog, with only caption, content, buttons and icon
             // set.
-            TaskDialog eTD = new TaskDialog();
+            TaskDialog iTD = new TaskDialog();
             
             // Again give the TaskDialog a caption
-            eTD.Caption = "Title";
+            iTD.Caption = "Title";
 
             // This is the Content that would appear in the Dialog Box
-            eTD.Content = "This is some information in the Task Dialog.";
+            iTD.Content = "This is some information in the Task Dialog.";
 
             // Set the Standard Dialog Button for the TaskDialog
-            eTD.StandardButtons = TaskDialogStandardButtons.Ok | TaskDialogStandardButtons.Cancel;
+            iTD.StandardButtons = TaskDialogStandardButtons.Ok | TaskDialogStandardButtons.Cancel;
 
             //Set the Icon
-            eTD.MainIcon = TaskDialogStandardIcon.Information;
+            iTD.MainIcon = TaskDialogStandardIcon.Information;
 
             // The show method invokes the TaskDialog
-            eTD.Show();
+            iTD.Show();
         }
 
         /// <summary>
@@ -169,11 +169,11 @@ namespace GUIVistaDialogs
             taskdlg.Controls.Add(link1);
            
             // A marquee has no value or range to set; it animates with no fixed end.
-            TaskDialogMarquee hMarquee = new TaskDialogMarquee();
-            hMarquee.Name = "marquee";
+            TaskDialogMarquee marquee = new TaskDialogMarquee();
+            marquee.Name = "marquee";
             // Normal is the running state, as opposed to a paused or error state.
-            hMarquee.State = TaskDialogProgressBarState.Normal;
-            taskdlg.Controls.Add(hMarquee);
+            marquee.State = TaskDialogProgressBarState.Normal;
+            taskdlg.Controls.Add(marquee);
 
             // The result, including which radio or link was chosen, is not read.
             taskdlg.Show();
@@ -204,12 +204,12 @@ namespace GUIVistaDialogs
         private void btnVistaOpen_Click(object sender, EventArgs e)
         {
             // The newer counterpart of the classic open dialog.
-            CommonOpenFileDialog ieOFD = new CommonOpenFileDialog();
+            CommonOpenFileDialog cOFD = new CommonOpenFileDialog();
             // Filters take the description and pattern as separate arguments instead of one '|'
             // string.
-            ieOFD.Filters.Add(new CommonFileDialogFilter("All Files.", "*.*"));
+            cOFD.Filters.Add(new CommonFileDialogFilter("All Files.", "*.*"));
             // No file name is read after the dialog closes.
-            ieOFD.ShowDialog();
+            cOFD.ShowDialog();
         }
 
         /// <summary>
